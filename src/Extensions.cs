@@ -14,9 +14,9 @@ namespace Jalnotro.Photo.Helpers
 			DependencyObject parent = element;
 			while (parent != null)
 			{
-				T mine = parent as T;
-				if (mine != null)
-					return mine;
+				T match = parent as T;
+				if (match != null)
+					return match;
 				var prev = parent;
 				parent = VisualTreeHelper.GetParent(parent);
 				if (parent == null)
