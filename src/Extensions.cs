@@ -34,9 +34,9 @@ namespace Jalnotro.Photo.Helpers
 			return null;
 		}
 
-        public static System.Windows.Point ToPoint(this Vector2 vector2)
-	    {
-            return new System.Windows.Point(vector2.X, vector2.Y);
-	    }
+		public static System.Windows.Point ToPoint(this Vector2 vector2)
+		{
+			return new System.Windows.Point(vector2.X, vector2.Y);
+		}
 	}
 }
